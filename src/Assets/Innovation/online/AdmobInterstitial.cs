@@ -10,7 +10,7 @@ public class AdmobInterstitial : MonoBehaviour
 	static AndroidJavaObject jo;
 	static int iTime;
 	
-	public bool bol_ = true;
+	public bool showAd = true;
 
 	// This function is called when the script is loaded
 	void Awake()
@@ -26,7 +26,7 @@ public class AdmobInterstitial : MonoBehaviour
 	{  
 		Debug.Log("message recieved");
 		s_Controller = this;
-		bol_ = true;
+		showAd = true;
 		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
 		// Initializing by calling the playintads function in our plugin
 		jo.Call("playintads",InterUnit_Id);
@@ -35,9 +35,9 @@ public class AdmobInterstitial : MonoBehaviour
 	void Update()
 	{
 		// Displaying the ad when it is loaded
-		if ((jo.Call<bool>("isInterstitialLoaded")) && (bol_ == true))
+		if ((jo.Call<bool>("isInterstitialLoaded")) && (showAd == true))
 		{
-			bol_ = false;
+			showAd = false;
 			jo.Call ("displayInterstitial");
 		}
 	}
